@@ -7,6 +7,18 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Album__ArtistId__276EDEB3", "Artist", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ChinookEntityLayer.Artist), "Album", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Album), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Track__AlbumId__286302EC", "Album", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ChinookEntityLayer.Album), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Track), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Track__GenreId__2A4B4B5E", "Genre", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ChinookEntityLayer.Genre), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Track), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Track__MediaType__29572725", "MediaType", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ChinookEntityLayer.MediaType), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Track), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__InvoiceLi__Invoi__2F10007B", "Invoice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ChinookEntityLayer.Invoice), "InvoiceLine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.InvoiceLine), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__InvoiceLi__Track__2E1BDC42", "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ChinookEntityLayer.Track), "InvoiceLine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.InvoiceLine), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Invoice__Custome__2D27B809", "Customer", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ChinookEntityLayer.Customer), "Invoice", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Invoice), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Customer__Suppor__2C3393D0", "Employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ChinookEntityLayer.Employee), "Customer", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Customer), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "FK__Employee__Report__2B3F6F97", "Employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(ChinookEntityLayer.Employee), "Employee1", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Employee), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ChinookModel", "PlaylistTrack", "Playlist", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Playlist), "Track", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ChinookEntityLayer.Track))]
+
 namespace ChinookEntityLayer
 {
     /// <summary>
