@@ -40,7 +40,7 @@ static class MonoDataEntity
             if (serviceType != typeof(DbProviderServices))
                 return null;
             return typeof(DbProviderServices).Assembly.GetType("System.Data.SqlClient.SqlProviderServices")
-                .GetField("Instance", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static).GetValue(null);
+                .GetField("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         }
     }
 }
