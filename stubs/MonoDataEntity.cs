@@ -3,10 +3,12 @@
 // 1. Mono's System.Data.Entity.dll carries none of its embedded resources (the model schemas, the SQL Server
 //    provider manifest): the same names are answered from the assemblies of the package EntityFramework 6.1.3.
 // 2. Mono's SqlClientFactory is no IServiceProvider, so no DbProviderServices can be had for System.Data.SqlClient:
-//    its row in Mono's provider table is pointed at a factory that hands out System.Data.Entity's own SqlProviderServices.
+//    its row in Mono's provider table is pointed at a factory that hands out System.Data.Entity's own SqlProviderServices
+//    and hands connections on to Mono's SqlClientFactory.
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 
@@ -34,6 +36,8 @@ static class MonoDataEntity
     class SqlServicesFactory : DbProviderFactory, IServiceProvider
     {
         public static readonly SqlServicesFactory Instance = new SqlServicesFactory();
+
+        public override DbConnection CreateConnection() => SqlClientFactory.Instance.CreateConnection();
 
         public object GetService(Type serviceType)
         {
