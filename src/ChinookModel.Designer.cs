@@ -26,7 +26,7 @@ namespace ChinookEntityLayer
     /// </summary>
     public partial class ChinookEntities : global::System.Data.Objects.ObjectContext
     {
-        #region #region Konstruktorok
+        #region Konstruktorok
         /// <summary>
         /// A ChinookEntities új objektum-példányát inicializálja a megadott kapcsolatlánc név megadása mellett, a tárolóhoz tartozó adatforrás alosztályával együtt.
         /// </summary>
